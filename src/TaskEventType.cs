@@ -1,0 +1,9 @@
+namespace Monitor.ShellEventHook
+{
+    public enum TaskEventType
+    {
+        Created,
+        Destroyed,
+        Activated
+    }
+}
